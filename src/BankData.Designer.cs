@@ -1,3 +1,40 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_BasketDetail_Basket", "Basket", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Basket), "BasketDetail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.BasketDetail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_BasketDetail_Product", "Product", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Product), "BasketDetail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.BasketDetail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_City_Country", "Country", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Country), "City", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.City), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_ContactAddress_City", "City", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.City), "ContactAddress", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.ContactAddress), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_ContactAddress_Contact", "Contact", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Contact), "ContactAddress", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.ContactAddress), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_ContactAddress_Country", "Country", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Country), "ContactAddress", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.ContactAddress), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_ContactAddress_Town", "Town", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::E_Commerce.Data.Town), "ContactAddress", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.ContactAddress), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_Content_ContentType", "ContentType", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.ContentType), "Content", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.Content), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_Department_Department", "Department", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::E_Commerce.Data.Department), "Department1", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.Department), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_Product_ProductDefinition", "ProductDefinition", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.ProductDefinition), "Product", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.Product), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_Product_ProductSpeciality", "ProductSpeciality", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.ProductSpeciality), "Product", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.Product), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_ProductDefinitionDepartment_Department", "Department", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Department), "ProductDefinitionDepartment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.ProductDefinitionDepartment), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_ProductDefinitionDepartment_ProductDefinition", "ProductDefinition", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.ProductDefinition), "ProductDefinitionDepartment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.ProductDefinitionDepartment), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_ProductDefinitionTag_ProductDefinition", "ProductDefinition", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.ProductDefinition), "ProductDefinitionTag", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.ProductDefinitionTag), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_ProductDefinitionTag_Tag", "Tag", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Tag), "ProductDefinitionTag", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.ProductDefinitionTag), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_ProductDefinitonImage_ProductDefinition", "ProductDefinition", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.ProductDefinition), "ProductDefinitionImage", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.ProductDefinitionImage), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_ProductSpeciality_ProductGroup", "ProductGroup", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.ProductGroup), "ProductSpeciality", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.ProductSpeciality), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_Sale_Basket", "Basket", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Basket), "Sale", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.Sale), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_Sale_Contact", "Contact", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Contact), "Sale", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.Sale), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_Sale_SaleDelivery", "SaleDelivery", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.SaleDelivery), "Sale", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.Sale), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_Sale_SaleInvoiceAddress", "SaleInvoiceAddress", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.SaleInvoiceAddress), "Sale", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.Sale), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_SaleDelivery_City", "City", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.City), "SaleDelivery", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.SaleDelivery), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_SaleDelivery_Country", "Country", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Country), "SaleDelivery", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.SaleDelivery), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_SaleDelivery_Town", "Town", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::E_Commerce.Data.Town), "SaleDelivery", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.SaleDelivery), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_SaleDetail_Product", "Product", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Product), "SaleDetail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.SaleDetail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_SaleDetail_Sale", "Sale", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Sale), "SaleDetail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.SaleDetail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_SaleInvoiceAddress_City", "City", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.City), "SaleInvoiceAddress", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.SaleInvoiceAddress), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_SaleInvoiceAddress_Country", "Country", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Country), "SaleInvoiceAddress", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.SaleInvoiceAddress), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_SaleInvoiceAddress_Town", "Town", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::E_Commerce.Data.Town), "SaleInvoiceAddress", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.SaleInvoiceAddress), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_SalePayment_Sale", "Sale", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.Sale), "SalePayment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.SalePayment), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB140222224214Model", "FK_Town_City", "City", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::E_Commerce.Data.City), "Town", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::E_Commerce.Data.Town), true)]
+
+#endregion
+
 namespace E_Commerce.Data
 {
     #region Contexts
@@ -5,7 +42,7 @@ namespace E_Commerce.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class E_Commerce_Data_Entities : global::System.Data.Objects.ObjectContext
+    public partial class E_Commerce_Data_Entities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Constructors
     
@@ -32,7 +69,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// Initialize a new E_Commerce_Data_Entities object.
         /// </summary>
-        public E_Commerce_Data_Entities(global::System.Data.EntityClient.EntityConnection connection) : 
+        public E_Commerce_Data_Entities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "E_Commerce_Data_Entities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
@@ -52,7 +89,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Bank> Bank
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Bank> Bank
         {
             get
             {
@@ -63,12 +100,12 @@ namespace E_Commerce.Data
                 return _Bank;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Bank> _Bank;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Bank> _Bank;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Basket> Basket
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Basket> Basket
         {
             get
             {
@@ -79,12 +116,12 @@ namespace E_Commerce.Data
                 return _Basket;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Basket> _Basket;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Basket> _Basket;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<BasketDetail> BasketDetail
+        public global::System.Data.Entity.Core.Objects.ObjectSet<BasketDetail> BasketDetail
         {
             get
             {
@@ -95,12 +132,12 @@ namespace E_Commerce.Data
                 return _BasketDetail;
             }
         }
-        private global::System.Data.Objects.ObjectSet<BasketDetail> _BasketDetail;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<BasketDetail> _BasketDetail;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<City> City
+        public global::System.Data.Entity.Core.Objects.ObjectSet<City> City
         {
             get
             {
@@ -111,12 +148,12 @@ namespace E_Commerce.Data
                 return _City;
             }
         }
-        private global::System.Data.Objects.ObjectSet<City> _City;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<City> _City;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Contact> Contact
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Contact> Contact
         {
             get
             {
@@ -127,12 +164,12 @@ namespace E_Commerce.Data
                 return _Contact;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Contact> _Contact;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Contact> _Contact;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ContactAddress> ContactAddress
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ContactAddress> ContactAddress
         {
             get
             {
@@ -143,12 +180,12 @@ namespace E_Commerce.Data
                 return _ContactAddress;
             }
         }
-        private global::System.Data.Objects.ObjectSet<ContactAddress> _ContactAddress;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ContactAddress> _ContactAddress;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Content> Content
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Content> Content
         {
             get
             {
@@ -159,12 +196,12 @@ namespace E_Commerce.Data
                 return _Content;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Content> _Content;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Content> _Content;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ContentType> ContentType
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ContentType> ContentType
         {
             get
             {
@@ -175,12 +212,12 @@ namespace E_Commerce.Data
                 return _ContentType;
             }
         }
-        private global::System.Data.Objects.ObjectSet<ContentType> _ContentType;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ContentType> _ContentType;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Country> Country
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Country> Country
         {
             get
             {
@@ -191,12 +228,12 @@ namespace E_Commerce.Data
                 return _Country;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Country> _Country;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Country> _Country;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Department> Department
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Department> Department
         {
             get
             {
@@ -207,12 +244,12 @@ namespace E_Commerce.Data
                 return _Department;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Department> _Department;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Department> _Department;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Log_Exception> Log_Exception
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Log_Exception> Log_Exception
         {
             get
             {
@@ -223,12 +260,12 @@ namespace E_Commerce.Data
                 return _Log_Exception;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Log_Exception> _Log_Exception;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Log_Exception> _Log_Exception;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Product> Product
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Product> Product
         {
             get
             {
@@ -239,12 +276,12 @@ namespace E_Commerce.Data
                 return _Product;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Product> _Product;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Product> _Product;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ProductColor> ProductColor
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ProductColor> ProductColor
         {
             get
             {
@@ -255,12 +292,12 @@ namespace E_Commerce.Data
                 return _ProductColor;
             }
         }
-        private global::System.Data.Objects.ObjectSet<ProductColor> _ProductColor;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ProductColor> _ProductColor;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ProductDefinition> ProductDefinition
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ProductDefinition> ProductDefinition
         {
             get
             {
@@ -271,12 +308,12 @@ namespace E_Commerce.Data
                 return _ProductDefinition;
             }
         }
-        private global::System.Data.Objects.ObjectSet<ProductDefinition> _ProductDefinition;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ProductDefinition> _ProductDefinition;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ProductDefinitionDepartment> ProductDefinitionDepartment
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ProductDefinitionDepartment> ProductDefinitionDepartment
         {
             get
             {
@@ -287,12 +324,12 @@ namespace E_Commerce.Data
                 return _ProductDefinitionDepartment;
             }
         }
-        private global::System.Data.Objects.ObjectSet<ProductDefinitionDepartment> _ProductDefinitionDepartment;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ProductDefinitionDepartment> _ProductDefinitionDepartment;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ProductDefinitionImage> ProductDefinitionImage
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ProductDefinitionImage> ProductDefinitionImage
         {
             get
             {
@@ -303,12 +340,12 @@ namespace E_Commerce.Data
                 return _ProductDefinitionImage;
             }
         }
-        private global::System.Data.Objects.ObjectSet<ProductDefinitionImage> _ProductDefinitionImage;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ProductDefinitionImage> _ProductDefinitionImage;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ProductDefinitionTag> ProductDefinitionTag
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ProductDefinitionTag> ProductDefinitionTag
         {
             get
             {
@@ -319,12 +356,12 @@ namespace E_Commerce.Data
                 return _ProductDefinitionTag;
             }
         }
-        private global::System.Data.Objects.ObjectSet<ProductDefinitionTag> _ProductDefinitionTag;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ProductDefinitionTag> _ProductDefinitionTag;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ProductGroup> ProductGroup
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ProductGroup> ProductGroup
         {
             get
             {
@@ -335,12 +372,12 @@ namespace E_Commerce.Data
                 return _ProductGroup;
             }
         }
-        private global::System.Data.Objects.ObjectSet<ProductGroup> _ProductGroup;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ProductGroup> _ProductGroup;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ProductSpeciality> ProductSpeciality
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ProductSpeciality> ProductSpeciality
         {
             get
             {
@@ -351,12 +388,12 @@ namespace E_Commerce.Data
                 return _ProductSpeciality;
             }
         }
-        private global::System.Data.Objects.ObjectSet<ProductSpeciality> _ProductSpeciality;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ProductSpeciality> _ProductSpeciality;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Sale> Sale
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Sale> Sale
         {
             get
             {
@@ -367,12 +404,12 @@ namespace E_Commerce.Data
                 return _Sale;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Sale> _Sale;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Sale> _Sale;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<SaleDelivery> SaleDelivery
+        public global::System.Data.Entity.Core.Objects.ObjectSet<SaleDelivery> SaleDelivery
         {
             get
             {
@@ -383,12 +420,12 @@ namespace E_Commerce.Data
                 return _SaleDelivery;
             }
         }
-        private global::System.Data.Objects.ObjectSet<SaleDelivery> _SaleDelivery;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<SaleDelivery> _SaleDelivery;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<SaleDetail> SaleDetail
+        public global::System.Data.Entity.Core.Objects.ObjectSet<SaleDetail> SaleDetail
         {
             get
             {
@@ -399,12 +436,12 @@ namespace E_Commerce.Data
                 return _SaleDetail;
             }
         }
-        private global::System.Data.Objects.ObjectSet<SaleDetail> _SaleDetail;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<SaleDetail> _SaleDetail;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<SaleInvoiceAddress> SaleInvoiceAddress
+        public global::System.Data.Entity.Core.Objects.ObjectSet<SaleInvoiceAddress> SaleInvoiceAddress
         {
             get
             {
@@ -415,12 +452,12 @@ namespace E_Commerce.Data
                 return _SaleInvoiceAddress;
             }
         }
-        private global::System.Data.Objects.ObjectSet<SaleInvoiceAddress> _SaleInvoiceAddress;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<SaleInvoiceAddress> _SaleInvoiceAddress;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<SalePayment> SalePayment
+        public global::System.Data.Entity.Core.Objects.ObjectSet<SalePayment> SalePayment
         {
             get
             {
@@ -431,12 +468,12 @@ namespace E_Commerce.Data
                 return _SalePayment;
             }
         }
-        private global::System.Data.Objects.ObjectSet<SalePayment> _SalePayment;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<SalePayment> _SalePayment;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Tag> Tag
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Tag> Tag
         {
             get
             {
@@ -447,12 +484,12 @@ namespace E_Commerce.Data
                 return _Tag;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Tag> _Tag;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Tag> _Tag;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Town> Town
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Town> Town
         {
             get
             {
@@ -463,7 +500,7 @@ namespace E_Commerce.Data
                 return _Town;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Town> _Town;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Town> _Town;
 
         #endregion
 
@@ -690,9 +727,9 @@ namespace E_Commerce.Data
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB140222224214Model", Name="Bank")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB140222224214Model", Name="Bank")]
     [global::System.Serializable()]
-    public partial class Bank : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Bank : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -728,7 +765,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id
         {
@@ -742,7 +779,7 @@ namespace E_Commerce.Data
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -755,7 +792,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BankName
         {
@@ -767,7 +804,7 @@ namespace E_Commerce.Data
             {
                 OnBankNameChanging(value);
                 ReportPropertyChanging("BankName");
-                _BankName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _BankName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("BankName");
                 OnBankNameChanged();
             }
@@ -779,7 +816,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BankCode
         {
@@ -791,7 +828,7 @@ namespace E_Commerce.Data
             {
                 OnBankCodeChanging(value);
                 ReportPropertyChanging("BankCode");
-                _BankCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _BankCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("BankCode");
                 OnBankCodeChanged();
             }
@@ -803,7 +840,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UserName
         {
@@ -815,7 +852,7 @@ namespace E_Commerce.Data
             {
                 OnUserNameChanging(value);
                 ReportPropertyChanging("UserName");
-                _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("UserName");
                 OnUserNameChanged();
             }
@@ -827,7 +864,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Password
         {
@@ -839,7 +876,7 @@ namespace E_Commerce.Data
             {
                 OnPasswordChanging(value);
                 ReportPropertyChanging("Password");
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Password");
                 OnPasswordChanged();
             }
@@ -851,7 +888,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MerchantNo
         {
@@ -863,7 +900,7 @@ namespace E_Commerce.Data
             {
                 OnMerchantNoChanging(value);
                 ReportPropertyChanging("MerchantNo");
-                _MerchantNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MerchantNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MerchantNo");
                 OnMerchantNoChanged();
             }
@@ -875,7 +912,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TerminalNo
         {
@@ -887,7 +924,7 @@ namespace E_Commerce.Data
             {
                 OnTerminalNoChanging(value);
                 ReportPropertyChanging("TerminalNo");
-                _TerminalNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TerminalNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TerminalNo");
                 OnTerminalNoChanged();
             }
@@ -899,7 +936,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string XMLServiceWebAddress
         {
@@ -911,7 +948,7 @@ namespace E_Commerce.Data
             {
                 OnXMLServiceWebAddressChanging(value);
                 ReportPropertyChanging("XMLServiceWebAddress");
-                _XMLServiceWebAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _XMLServiceWebAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("XMLServiceWebAddress");
                 OnXMLServiceWebAddressChanged();
             }
@@ -923,7 +960,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsTestAccount
         {
@@ -935,7 +972,7 @@ namespace E_Commerce.Data
             {
                 OnIsTestAccountChanging(value);
                 ReportPropertyChanging("IsTestAccount");
-                _IsTestAccount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsTestAccount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsTestAccount");
                 OnIsTestAccountChanged();
             }
@@ -947,7 +984,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsDefault
         {
@@ -959,7 +996,7 @@ namespace E_Commerce.Data
             {
                 OnIsDefaultChanging(value);
                 ReportPropertyChanging("IsDefault");
-                _IsDefault = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDefault = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDefault");
                 OnIsDefaultChanged();
             }
@@ -971,7 +1008,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsValid
         {
@@ -983,7 +1020,7 @@ namespace E_Commerce.Data
             {
                 OnIsValidChanging(value);
                 ReportPropertyChanging("IsValid");
-                _IsValid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsValid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsValid");
                 OnIsValidChanged();
             }
@@ -1001,9 +1038,9 @@ namespace E_Commerce.Data
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB140222224214Model", Name="ProductDefinition")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB140222224214Model", Name="ProductDefinition")]
     [global::System.Serializable()]
-    public partial class ProductDefinition : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ProductDefinition : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1035,7 +1072,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id
         {
@@ -1049,7 +1086,7 @@ namespace E_Commerce.Data
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -1062,7 +1099,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> OldPrice
         {
@@ -1074,7 +1111,7 @@ namespace E_Commerce.Data
             {
                 OnOldPriceChanging(value);
                 ReportPropertyChanging("OldPrice");
-                _OldPrice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OldPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OldPrice");
                 OnOldPriceChanged();
             }
@@ -1086,7 +1123,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Price
         {
@@ -1098,7 +1135,7 @@ namespace E_Commerce.Data
             {
                 OnPriceChanging(value);
                 ReportPropertyChanging("Price");
-                _Price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Price");
                 OnPriceChanged();
             }
@@ -1110,7 +1147,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SpotExplanation
         {
@@ -1122,7 +1159,7 @@ namespace E_Commerce.Data
             {
                 OnSpotExplanationChanging(value);
                 ReportPropertyChanging("SpotExplanation");
-                _SpotExplanation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SpotExplanation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SpotExplanation");
                 OnSpotExplanationChanged();
             }
@@ -1134,7 +1171,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Explanation
         {
@@ -1146,7 +1183,7 @@ namespace E_Commerce.Data
             {
                 OnExplanationChanging(value);
                 ReportPropertyChanging("Explanation");
-                _Explanation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Explanation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Explanation");
                 OnExplanationChanged();
             }
@@ -1158,7 +1195,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -1170,7 +1207,7 @@ namespace E_Commerce.Data
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -1182,7 +1219,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Code
         {
@@ -1194,7 +1231,7 @@ namespace E_Commerce.Data
             {
                 OnCodeChanging(value);
                 ReportPropertyChanging("Code");
-                _Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Code");
                 OnCodeChanged();
             }
@@ -1206,7 +1243,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Amount
         {
@@ -1218,7 +1255,7 @@ namespace E_Commerce.Data
             {
                 OnAmountChanging(value);
                 ReportPropertyChanging("Amount");
-                _Amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Amount");
                 OnAmountChanged();
             }
@@ -1230,7 +1267,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> TaxRate
         {
@@ -1242,7 +1279,7 @@ namespace E_Commerce.Data
             {
                 OnTaxRateChanging(value);
                 ReportPropertyChanging("TaxRate");
-                _TaxRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TaxRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TaxRate");
                 OnTaxRateChanged();
             }
@@ -1254,7 +1291,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Isvalid
         {
@@ -1266,7 +1303,7 @@ namespace E_Commerce.Data
             {
                 OnIsvalidChanging(value);
                 ReportPropertyChanging("Isvalid");
-                _Isvalid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Isvalid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Isvalid");
                 OnIsvalidChanged();
             }
@@ -1283,21 +1320,21 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_Product_ProductDefinition", "Product")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_Product_ProductDefinition", "Product")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Product> Product
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Product> Product
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Product>("DB140222224214Model.FK_Product_ProductDefinition", "Product");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Product>("DB140222224214Model.FK_Product_ProductDefinition", "Product");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Product>("DB140222224214Model.FK_Product_ProductDefinition", "Product", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Product>("DB140222224214Model.FK_Product_ProductDefinition", "Product", value);
                 }
             }
         }
@@ -1305,21 +1342,21 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_ProductDefinitionDepartment_ProductDefinition", "ProductDefinitionDepartment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_ProductDefinitionDepartment_ProductDefinition", "ProductDefinitionDepartment")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ProductDefinitionDepartment> ProductDefinitionDepartment
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ProductDefinitionDepartment> ProductDefinitionDepartment
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ProductDefinitionDepartment>("DB140222224214Model.FK_ProductDefinitionDepartment_ProductDefinition", "ProductDefinitionDepartment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ProductDefinitionDepartment>("DB140222224214Model.FK_ProductDefinitionDepartment_ProductDefinition", "ProductDefinitionDepartment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ProductDefinitionDepartment>("DB140222224214Model.FK_ProductDefinitionDepartment_ProductDefinition", "ProductDefinitionDepartment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ProductDefinitionDepartment>("DB140222224214Model.FK_ProductDefinitionDepartment_ProductDefinition", "ProductDefinitionDepartment", value);
                 }
             }
         }
@@ -1327,21 +1364,21 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_ProductDefinitionTag_ProductDefinition", "ProductDefinitionTag")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_ProductDefinitionTag_ProductDefinition", "ProductDefinitionTag")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ProductDefinitionTag> ProductDefinitionTag
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ProductDefinitionTag> ProductDefinitionTag
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ProductDefinitionTag>("DB140222224214Model.FK_ProductDefinitionTag_ProductDefinition", "ProductDefinitionTag");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ProductDefinitionTag>("DB140222224214Model.FK_ProductDefinitionTag_ProductDefinition", "ProductDefinitionTag");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ProductDefinitionTag>("DB140222224214Model.FK_ProductDefinitionTag_ProductDefinition", "ProductDefinitionTag", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ProductDefinitionTag>("DB140222224214Model.FK_ProductDefinitionTag_ProductDefinition", "ProductDefinitionTag", value);
                 }
             }
         }
@@ -1349,21 +1386,21 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_ProductDefinitonImage_ProductDefinition", "ProductDefinitionImage")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_ProductDefinitonImage_ProductDefinition", "ProductDefinitionImage")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ProductDefinitionImage> ProductDefinitionImage
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ProductDefinitionImage> ProductDefinitionImage
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ProductDefinitionImage>("DB140222224214Model.FK_ProductDefinitonImage_ProductDefinition", "ProductDefinitionImage");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ProductDefinitionImage>("DB140222224214Model.FK_ProductDefinitonImage_ProductDefinition", "ProductDefinitionImage");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ProductDefinitionImage>("DB140222224214Model.FK_ProductDefinitonImage_ProductDefinition", "ProductDefinitionImage", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ProductDefinitionImage>("DB140222224214Model.FK_ProductDefinitonImage_ProductDefinition", "ProductDefinitionImage", value);
                 }
             }
         }

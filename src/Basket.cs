@@ -5,8 +5,8 @@ namespace E_Commerce.Data
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB140222224214Model", Name="Basket")]
-    public partial class Basket : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB140222224214Model", Name="Basket")]
+    public partial class Basket : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Basket object.
@@ -34,7 +34,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Id
         {
             get
@@ -54,7 +54,7 @@ namespace E_Commerce.Data
                     // On an entity attached to a context, changing a key property makes this call
                     // throw, so the Id can only change while the entity is detached.
                     this.ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                     this.IdChanged();
                 }
@@ -68,7 +68,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> ContactId
         {
             get
@@ -83,7 +83,7 @@ namespace E_Commerce.Data
                 this.ReportPropertyChanging("ContactId");
                 // Nullable: null is stored and saved as NULL, which means the basket has no
                 // contact.
-                _ContactId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ContactId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ContactId");
                 this.ContactIdChanged();
             }
@@ -95,7 +95,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Amount
         {
@@ -109,7 +109,7 @@ namespace E_Commerce.Data
                 // the BasketDetail rows.
                 this.AmountChanging(value);
                 this.ReportPropertyChanging("Amount");
-                _Amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Amount");
                 this.AmountChanged();
             }
@@ -122,7 +122,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String SessionGuid
         {
             get
@@ -135,7 +135,7 @@ namespace E_Commerce.Data
                 this.ReportPropertyChanging("SessionGuid");
                 // The false argument makes null rejected with a ConstraintException, matching
                 // IsNullable=false. An empty string is still accepted.
-                _SessionGuid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SessionGuid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("SessionGuid");
                 this.SessionGuidChanged();
             }
@@ -147,7 +147,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsOrder
         {
@@ -161,7 +161,7 @@ namespace E_Commerce.Data
                 // between them.
                 this.IsOrderChanging(value);
                 this.ReportPropertyChanging("IsOrder");
-                _IsOrder = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsOrder = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsOrder");
                 this.IsOrderChanged();
             }
@@ -174,7 +174,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean IsValid
         {
             get
@@ -185,7 +185,7 @@ namespace E_Commerce.Data
             {
                 this.IsValidChanging(value);
                 this.ReportPropertyChanging("IsValid");
-                _IsValid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsValid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsValid");
                 this.IsValidChanged();
             }
@@ -201,17 +201,17 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_BasketDetail_Basket", "BasketDetail")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_BasketDetail_Basket", "BasketDetail")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.BasketDetail> BasketDetail
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.BasketDetail> BasketDetail
         {
             // Returns the tracker's live collection. Adding or removing items here changes the
             // relationship, and the same collection is returned on every call.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.BasketDetail>("DB140222224214Model.FK_BasketDetail_Basket", "BasketDetail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.BasketDetail>("DB140222224214Model.FK_BasketDetail_Basket", "BasketDetail");
             }
             set
             {
@@ -219,7 +219,7 @@ namespace E_Commerce.Data
                 // so a deserializer can hand over a rebuilt collection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.BasketDetail>("DB140222224214Model.FK_BasketDetail_Basket", "BasketDetail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.BasketDetail>("DB140222224214Model.FK_BasketDetail_Basket", "BasketDetail", value);
                 }
             }
         }
@@ -227,24 +227,24 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_Sale_Basket", "Sale")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_Sale_Basket", "Sale")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.Sale> Sale
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.Sale> Sale
         {
             get
             {
                 // The same live-collection rules apply as for BasketDetail: edits here change the
                 // FK_Sale_Basket relationship.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.Sale>("DB140222224214Model.FK_Sale_Basket", "Sale");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.Sale>("DB140222224214Model.FK_Sale_Basket", "Sale");
             }
             set
             {
                 // A null value is ignored; to drop sales, remove them from the collection instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.Sale>("DB140222224214Model.FK_Sale_Basket", "Sale", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.Sale>("DB140222224214Model.FK_Sale_Basket", "Sale", value);
                 }
             }
         }

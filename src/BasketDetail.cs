@@ -5,8 +5,8 @@ namespace E_Commerce.Data
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB140222224214Model", Name="BasketDetail")]
-    public partial class BasketDetail : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB140222224214Model", Name="BasketDetail")]
+    public partial class BasketDetail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new BasketDetail object.
@@ -37,7 +37,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Id
         {
             get
@@ -54,7 +54,7 @@ namespace E_Commerce.Data
                     // On a tracked entity a real key change throws here, before the field is
                     // touched, so the old Id stays intact.
                     this.ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                     this.IdChanged();
                 }
@@ -68,7 +68,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 BasketId
         {
             get
@@ -81,7 +81,7 @@ namespace E_Commerce.Data
                 // modified.
                 this.BasketIdChanging(value);
                 this.ReportPropertyChanging("BasketId");
-                _BasketId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BasketId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BasketId");
                 this.BasketIdChanged();
             }
@@ -93,7 +93,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ProductId
         {
@@ -107,7 +107,7 @@ namespace E_Commerce.Data
                 // below must point to the same row.
                 this.ProductIdChanging(value);
                 this.ReportPropertyChanging("ProductId");
-                _ProductId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProductId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductId");
                 this.ProductIdChanged();
             }
@@ -119,7 +119,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Price
         {
@@ -133,7 +133,7 @@ namespace E_Commerce.Data
                 // changes do not alter it.
                 this.PriceChanging(value);
                 this.ReportPropertyChanging("Price");
-                _Price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Price");
                 this.PriceChanged();
             }
@@ -145,7 +145,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Quantity
         {
@@ -158,7 +158,7 @@ namespace E_Commerce.Data
                 // There is no range check: zero or negative quantities are stored as given.
                 this.QuantityChanging(value);
                 this.ReportPropertyChanging("Quantity");
-                _Quantity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Quantity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Quantity");
                 this.QuantityChanged();
             }
@@ -174,7 +174,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_BasketDetail_Basket", "Basket")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_BasketDetail_Basket", "Basket")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -184,13 +184,13 @@ namespace E_Commerce.Data
             {
                 // Returns null when the related Basket is not loaded or not attached; the getter
                 // never triggers a load.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Basket>("DB140222224214Model.FK_BasketDetail_Basket", "Basket").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Basket>("DB140222224214Model.FK_BasketDetail_Basket", "Basket").Value;
             }
             // Assigning null removes the link to the basket; assigning an entity sets the
             // relationship through the tracker.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Basket>("DB140222224214Model.FK_BasketDetail_Basket", "Basket").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Basket>("DB140222224214Model.FK_BasketDetail_Basket", "Basket").Value = value;
             }
         }
         /// <summary>
@@ -198,13 +198,13 @@ namespace E_Commerce.Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::E_Commerce.Data.Basket> BasketReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::E_Commerce.Data.Basket> BasketReference
         {
             // This exposes the EntityReference itself, for Load() or EntityKey access without
             // materialising the Basket.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Basket>("DB140222224214Model.FK_BasketDetail_Basket", "Basket");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Basket>("DB140222224214Model.FK_BasketDetail_Basket", "Basket");
             }
             set
             {
@@ -212,14 +212,14 @@ namespace E_Commerce.Data
                 // reference, as in deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::E_Commerce.Data.Basket>("DB140222224214Model.FK_BasketDetail_Basket", "Basket", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::E_Commerce.Data.Basket>("DB140222224214Model.FK_BasketDetail_Basket", "Basket", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_BasketDetail_Product", "Product")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_BasketDetail_Product", "Product")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -229,13 +229,13 @@ namespace E_Commerce.Data
             {
                 // Returns null when the Product is not loaded, even though ProductId is
                 // non-nullable.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Product>("DB140222224214Model.FK_BasketDetail_Product", "Product").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Product>("DB140222224214Model.FK_BasketDetail_Product", "Product").Value;
             }
             // Assigning null detaches the product link and leaves ProductId to be reconciled by
             // the tracker.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Product>("DB140222224214Model.FK_BasketDetail_Product", "Product").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Product>("DB140222224214Model.FK_BasketDetail_Product", "Product").Value = value;
             }
         }
         /// <summary>
@@ -243,11 +243,11 @@ namespace E_Commerce.Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::E_Commerce.Data.Product> ProductReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::E_Commerce.Data.Product> ProductReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Product>("DB140222224214Model.FK_BasketDetail_Product", "Product");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Product>("DB140222224214Model.FK_BasketDetail_Product", "Product");
             }
             set
             {
@@ -255,7 +255,7 @@ namespace E_Commerce.Data
                 // default one.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::E_Commerce.Data.Product>("DB140222224214Model.FK_BasketDetail_Product", "Product", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::E_Commerce.Data.Product>("DB140222224214Model.FK_BasketDetail_Product", "Product", value);
                 }
             }
         }

@@ -5,8 +5,8 @@ namespace E_Commerce.Data
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB140222224214Model", Name="City")]
-    public partial class City : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB140222224214Model", Name="City")]
+    public partial class City : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new City object.
@@ -29,7 +29,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -45,7 +45,7 @@ namespace E_Commerce.Data
                     this.IdChanging(value);
                     // On a tracked entity a changed key throws at this point, before _Id changes.
                     this.ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                     this.IdChanged();
                 }
@@ -58,7 +58,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -74,7 +74,7 @@ namespace E_Commerce.Data
                 this.ReportPropertyChanging("Name");
                 // The false argument rejects null with a ConstraintException. An empty name still
                 // passes.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
                 this.NameChanged();
             }
@@ -87,7 +87,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 CountryId
         {
             get
@@ -100,7 +100,7 @@ namespace E_Commerce.Data
                 // same country.
                 this.CountryIdChanging(value);
                 this.ReportPropertyChanging("CountryId");
-                _CountryId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CountryId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CountryId");
                 this.CountryIdChanged();
             }
@@ -113,7 +113,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String CityCode
         {
             get
@@ -126,7 +126,7 @@ namespace E_Commerce.Data
                 this.ReportPropertyChanging("CityCode");
                 // The true argument allows null, which is saved as NULL. No format is enforced on
                 // the code.
-                _CityCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CityCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CityCode");
                 this.CityCodeChanged();
             }
@@ -142,7 +142,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_City_Country", "Country")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_City_Country", "Country")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -151,13 +151,13 @@ namespace E_Commerce.Data
             get
             {
                 // Returns null if Country is not loaded; CountryId may still hold a value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Country>("DB140222224214Model.FK_City_Country", "Country").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Country>("DB140222224214Model.FK_City_Country", "Country").Value;
             }
             // Assigning null removes the country link, although CountryId is declared
             // non-nullable, so saving fails unless a country is set again.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Country>("DB140222224214Model.FK_City_Country", "Country").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Country>("DB140222224214Model.FK_City_Country", "Country").Value = value;
             }
         }
         /// <summary>
@@ -165,19 +165,19 @@ namespace E_Commerce.Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::E_Commerce.Data.Country> CountryReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::E_Commerce.Data.Country> CountryReference
         {
             get
             {
                 // Use this to Load() the country or read its EntityKey without fetching it.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Country>("DB140222224214Model.FK_City_Country", "Country");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Country>("DB140222224214Model.FK_City_Country", "Country");
             }
             set
             {
                 // A null value is ignored; a non-null value only initializes the reference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::E_Commerce.Data.Country>("DB140222224214Model.FK_City_Country", "Country", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::E_Commerce.Data.Country>("DB140222224214Model.FK_City_Country", "Country", value);
                 }
             }
         }
@@ -185,23 +185,23 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_ContactAddress_City", "ContactAddress")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_ContactAddress_City", "ContactAddress")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.ContactAddress> ContactAddress
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.ContactAddress> ContactAddress
         {
             get
             {
                 // Each collection below is a live view of one relationship. Edits re-point the
                 // related rows to or from this city.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_City", "ContactAddress");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_City", "ContactAddress");
             }
             set
             {
                 // A null value is ignored rather than treated as clearing the addresses.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_City", "ContactAddress", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_City", "ContactAddress", value);
                 }
             }
         }
@@ -209,16 +209,16 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_SaleDelivery_City", "SaleDelivery")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_SaleDelivery_City", "SaleDelivery")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.SaleDelivery> SaleDelivery
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.SaleDelivery> SaleDelivery
         {
             get
             {
                 // Deliveries and invoice addresses link to City through separate relationships, so
                 // a sale can reference two different cities.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.SaleDelivery>("DB140222224214Model.FK_SaleDelivery_City", "SaleDelivery");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.SaleDelivery>("DB140222224214Model.FK_SaleDelivery_City", "SaleDelivery");
             }
             set
             {
@@ -226,7 +226,7 @@ namespace E_Commerce.Data
                 // a deserializer.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.SaleDelivery>("DB140222224214Model.FK_SaleDelivery_City", "SaleDelivery", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.SaleDelivery>("DB140222224214Model.FK_SaleDelivery_City", "SaleDelivery", value);
                 }
             }
         }
@@ -234,23 +234,23 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_SaleInvoiceAddress_City", "SaleInvoiceAddress")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_SaleInvoiceAddress_City", "SaleInvoiceAddress")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.SaleInvoiceAddress> SaleInvoiceAddress
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.SaleInvoiceAddress> SaleInvoiceAddress
         {
             get
             {
                 // A live collection for FK_SaleInvoiceAddress_City, separate from the SaleDelivery
                 // collection.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.SaleInvoiceAddress>("DB140222224214Model.FK_SaleInvoiceAddress_City", "SaleInvoiceAddress");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.SaleInvoiceAddress>("DB140222224214Model.FK_SaleInvoiceAddress_City", "SaleInvoiceAddress");
             }
             set
             {
                 // A null value is ignored, as with the other collection setters.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.SaleInvoiceAddress>("DB140222224214Model.FK_SaleInvoiceAddress_City", "SaleInvoiceAddress", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.SaleInvoiceAddress>("DB140222224214Model.FK_SaleInvoiceAddress_City", "SaleInvoiceAddress", value);
                 }
             }
         }
@@ -258,23 +258,23 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_Town_City", "Town")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_Town_City", "Town")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.Town> Town
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.Town> Town
         {
             get
             {
                 // Towns are children of this city through FK_Town_City; removing one here breaks
                 // that link.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.Town>("DB140222224214Model.FK_Town_City", "Town");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.Town>("DB140222224214Model.FK_Town_City", "Town");
             }
             set
             {
                 // A null value is ignored.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.Town>("DB140222224214Model.FK_Town_City", "Town", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.Town>("DB140222224214Model.FK_Town_City", "Town", value);
                 }
             }
         }

@@ -5,8 +5,8 @@ namespace E_Commerce.Data
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB140222224214Model", Name="Contact")]
-    public partial class Contact : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB140222224214Model", Name="Contact")]
+    public partial class Contact : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Contact object.
@@ -38,7 +38,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -56,7 +56,7 @@ namespace E_Commerce.Data
                     // Once the contact is attached, a different Id throws here and leaves _Id
                     // unchanged.
                     this.ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                     this.IdChanged();
                 }
@@ -69,7 +69,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -85,7 +85,7 @@ namespace E_Commerce.Data
                 this.ReportPropertyChanging("Name");
                 // The false argument makes null throw a ConstraintException. Empty strings and
                 // whitespace are accepted.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
                 this.NameChanged();
             }
@@ -98,7 +98,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Surname
         {
             get
@@ -109,7 +109,7 @@ namespace E_Commerce.Data
             {
                 this.SurnameChanging(value);
                 this.ReportPropertyChanging("Surname");
-                _Surname = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Surname = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Surname");
                 this.SurnameChanged();
             }
@@ -122,7 +122,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Email
         {
             get
@@ -134,7 +134,7 @@ namespace E_Commerce.Data
                 this.EmailChanging(value);
                 this.ReportPropertyChanging("Email");
                 // Email is checked only for null; the setter does not check format or uniqueness.
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Email");
                 this.EmailChanged();
             }
@@ -146,7 +146,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Password
         {
@@ -162,7 +162,7 @@ namespace E_Commerce.Data
                 this.ReportPropertyChanging("Password");
                 // The property carries DataMember, so it travels with the contact whenever the
                 // contact is serialized by the data contract serializer.
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Password");
                 this.PasswordChanged();
             }
@@ -175,7 +175,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Sex
         {
             get
@@ -188,7 +188,7 @@ namespace E_Commerce.Data
                 this.ReportPropertyChanging("Sex");
                 // The true argument permits null for this optional column. No allowed values are
                 // enforced.
-                _Sex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Sex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Sex");
                 this.SexChanged();
             }
@@ -200,7 +200,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Phone
         {
@@ -213,7 +213,7 @@ namespace E_Commerce.Data
                 this.PhoneChanging(value);
                 this.ReportPropertyChanging("Phone");
                 // Phone and MobilePhone are free text and optional; null is saved as NULL.
-                _Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Phone");
                 this.PhoneChanged();
             }
@@ -226,7 +226,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String MobilePhone
         {
             get
@@ -237,7 +237,7 @@ namespace E_Commerce.Data
             {
                 this.MobilePhoneChanging(value);
                 this.ReportPropertyChanging("MobilePhone");
-                _MobilePhone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MobilePhone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MobilePhone");
                 this.MobilePhoneChanged();
             }
@@ -249,7 +249,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UniqueId
         {
@@ -263,7 +263,7 @@ namespace E_Commerce.Data
                 // marks it modified.
                 this.UniqueIdChanging(value);
                 this.ReportPropertyChanging("UniqueId");
-                _UniqueId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UniqueId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UniqueId");
                 this.UniqueIdChanged();
             }
@@ -276,7 +276,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String BirthDate
         {
             get
@@ -289,7 +289,7 @@ namespace E_Commerce.Data
                 this.ReportPropertyChanging("BirthDate");
                 // BirthDate is a nullable string, not a DateTime. No parsing happens, so any text
                 // is stored and callers must convert it themselves.
-                _BirthDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BirthDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("BirthDate");
                 this.BirthDateChanged();
             }
@@ -302,7 +302,7 @@ namespace E_Commerce.Data
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean IsValid
         {
             get
@@ -314,7 +314,7 @@ namespace E_Commerce.Data
                 // IsValid is a plain flag; nothing here ties it to Basket.IsValid.
                 this.IsValidChanging(value);
                 this.ReportPropertyChanging("IsValid");
-                _IsValid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsValid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsValid");
                 this.IsValidChanged();
             }
@@ -330,7 +330,7 @@ namespace E_Commerce.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_ContactAddress_Contact", "ContactAddress")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_ContactAddress_Contact", "ContactAddress")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -341,13 +341,13 @@ namespace E_Commerce.Data
                 // A single reference, not a collection: a contact has at most one ContactAddress
                 // through FK_ContactAddress_Contact. It returns null when that address is not
                 // loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress").Value;
             }
             // Assigning null removes the address link; assigning another address replaces the
             // current one.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress").Value = value;
             }
         }
         /// <summary>
@@ -355,11 +355,11 @@ namespace E_Commerce.Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::E_Commerce.Data.ContactAddress> ContactAddressReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::E_Commerce.Data.ContactAddress> ContactAddressReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress");
             }
             set
             {
@@ -367,30 +367,30 @@ namespace E_Commerce.Data
                 // deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_Sale_Contact", "Sale")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB140222224214Model", "FK_Sale_Contact", "Sale")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.Sale> Sale
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.Sale> Sale
         {
             get
             {
                 // A live collection of this contact's sales; edits change FK_Sale_Contact links.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.Sale>("DB140222224214Model.FK_Sale_Contact", "Sale");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.Sale>("DB140222224214Model.FK_Sale_Contact", "Sale");
             }
             set
             {
                 // A null value is ignored rather than clearing the sales.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.Sale>("DB140222224214Model.FK_Sale_Contact", "Sale", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.Sale>("DB140222224214Model.FK_Sale_Contact", "Sale", value);
                 }
             }
         }
