@@ -334,40 +334,17 @@ namespace E_Commerce.Data
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::E_Commerce.Data.ContactAddress ContactAddress
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::E_Commerce.Data.ContactAddress> ContactAddress
         {
             get
             {
-                // A single reference, not a collection: a contact has at most one ContactAddress
-                // through FK_ContactAddress_Contact. It returns null when that address is not
-                // loaded.
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress").Value;
-            }
-            // Assigning null removes the address link; assigning another address replaces the
-            // current one.
-            set
-            {
-                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress").Value = value;
-            }
-        }
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::E_Commerce.Data.ContactAddress> ContactAddressReference
-        {
-            get
-            {
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress");
             }
             set
             {
-                // A null value is ignored; a non-null value only initializes the reference during
-                // deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::E_Commerce.Data.ContactAddress>("DB140222224214Model.FK_ContactAddress_Contact", "ContactAddress", value);
                 }
             }
         }
