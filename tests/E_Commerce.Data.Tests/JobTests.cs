@@ -124,6 +124,42 @@ namespace E_Commerce.Data.Tests
         }
 
         [Fact]
+        public void ContactListsItsAddressesWithTheirPlaces()
+        {
+            using (var db = Repository.dbConnection)
+            {
+                var city = NewCity();
+                var contact = Contact.CreateContact(0, "Ayse", "Demir", "ayse@example.com", "secret", Guid.NewGuid(), true);
+                foreach (var street in new[] { "Home street 1", "Office street 2" })
+                {
+                    var address = ContactAddress.CreateContactAddress(0, 0, 0, 0, true);
+                    address.Adress = street;
+                    address.City = city;
+                    address.Country = city.Country;
+                    contact.ContactAddress.Add(address);
+                    if (street.StartsWith("Home"))
+                    {
+                        address.Town = Town.CreateTown(0, "Bornova", 0);
+                        address.Town.City = city;
+                    }
+                }
+                db.AddToContact(contact);
+                db.SaveChanges();
+            }
+            using (var db = Repository.dbConnection)
+            {
+                var contact = db.Contact.Single();
+                var addresses = contact.ContactAddress.OrderBy(a => a.Adress).ToList();
+                Assert.Equal(new[] { "Home street 1", "Office street 2" }, addresses.Select(a => a.Adress));
+                Assert.All(addresses, a => Assert.Same(contact, a.Contact));
+                Assert.All(addresses, a => Assert.Equal("Izmir", a.City.Name));
+                Assert.All(addresses, a => Assert.Equal("Turkey", a.Country.Name));
+                Assert.Equal("Bornova", addresses[0].Town.Name);
+                Assert.Null(addresses[1].Town);
+            }
+        }
+
+        [Fact]
         public void ContentsBelongToTheirType()
         {
             using (var db = Repository.dbConnection)
