@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -14,15 +13,8 @@ namespace E_Commerce.Data.Tests
         protected ShopDatabase()
         {
             File.Delete("E_Commerce.db");
-            using (var connection = new SQLiteConnection("data source=E_Commerce.db"))
-            {
-                connection.Open();
-                using (var command = connection.CreateCommand())
-                {
-                    command.CommandText = File.ReadAllText("schema.sql");
-                    command.ExecuteNonQuery();
-                }
-            }
+            using (var db = Repository.dbConnection)
+                db.ExecuteStoreCommand(File.ReadAllText("schema.sql"));
         }
 
         protected static ProductSpeciality NewSpeciality()
