@@ -126,10 +126,11 @@ namespace E_Commerce.Data.Tests
         [Fact]
         public void ContactListsItsAddressesWithTheirPlaces()
         {
+            var uniqueId = Guid.NewGuid();
             using (var db = Repository.dbConnection)
             {
                 var city = NewCity();
-                var contact = Contact.CreateContact(0, "Ayse", "Demir", "ayse@example.com", "secret", Guid.NewGuid(), true);
+                var contact = Contact.CreateContact(0, "Ayse", "Demir", "ayse@example.com", "secret", uniqueId, true);
                 foreach (var street in new[] { "Home street 1", "Office street 2" })
                 {
                     var address = ContactAddress.CreateContactAddress(0, 0, 0, 0, true);
@@ -148,7 +149,7 @@ namespace E_Commerce.Data.Tests
             }
             using (var db = Repository.dbConnection)
             {
-                var contact = db.Contact.Single();
+                var contact = db.Contact.Single(c => c.UniqueId == uniqueId);
                 var addresses = contact.ContactAddress.OrderBy(a => a.Adress).ToList();
                 Assert.Equal(new[] { "Home street 1", "Office street 2" }, addresses.Select(a => a.Adress));
                 Assert.All(addresses, a => Assert.Same(contact, a.Contact));
