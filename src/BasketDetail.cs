@@ -182,8 +182,8 @@ namespace E_Commerce.Data
         {
             get
             {
-                // Returns null when the related Basket is not loaded or not attached; the getter
-                // never triggers a load.
+                // Returns null when no Basket is linked or the detail is not attached; on an
+                // attached detail the first read loads it, as lazy loading is on.
                 return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Basket>("DB140222224214Model.FK_BasketDetail_Basket", "Basket").Value;
             }
             // Assigning null removes the link to the basket; assigning an entity sets the
@@ -227,8 +227,8 @@ namespace E_Commerce.Data
         {
             get
             {
-                // Returns null when the Product is not loaded, even though ProductId is
-                // non-nullable.
+                // Returns null on a detached detail without a linked Product, even though
+                // ProductId is non-nullable; on an attached one the first read loads it.
                 return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Product>("DB140222224214Model.FK_BasketDetail_Product", "Product").Value;
             }
             // Assigning null detaches the product link and leaves ProductId to be reconciled by

@@ -150,7 +150,7 @@ namespace E_Commerce.Data
         {
             get
             {
-                // Returns null if Country is not loaded; CountryId may still hold a value.
+                // Loads the Country on first read when attached; detached, null unless one is set.
                 return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::E_Commerce.Data.Country>("DB140222224214Model.FK_City_Country", "Country").Value;
             }
             // Assigning null removes the country link, although CountryId is declared
