@@ -1,5 +1,4 @@
 using System.Data;
-using E_Commerce.Data;
 using Xunit;
 
 namespace E_Commerce.Data.Tests

@@ -4,8 +4,8 @@ using Xunit;
 
 namespace E_Commerce.Data.Tests
 {
-    /// <summary>Each job saves in one context and reads back in a new one through the navigation properties.</summary>
-    public class JobTests : ShopDatabase
+    /// <summary>Each test saves in one context and reads back in a new one through the navigation properties.</summary>
+    public class ReadBackTests : ShopDatabase
     {
         [Fact]
         public void EachReadGetsItsOwnContext()
